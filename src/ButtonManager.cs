@@ -3,6 +3,8 @@ using UnityEngine.UI;
 
 public partial class ButtonManager : MonoBehaviour
 {
+	GameObject goButton;
+	Button helloButton;
   
 	// Use this for initialization
 	void Awake () {

@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public partial class HelloWorld : MonoBehaviour {
+	GameObject helloText;
 
 	// Use this for initialization
 	void Awake () {
